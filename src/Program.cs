@@ -36,11 +36,10 @@ namespace DirectURNAccess
             // GetSmoObject can be called from any object           
 
             // server instance
-            Server otherServer = new Server("sqlhost1.example");
+            Server otherServer = new Server("sqlhost2.example");
 
-            // The path names sqlhost2.example, but the call is made on the unnamed server object;
-            // otherServer is not used here.
-            table = (Table)server.GetSmoObject(
+            // The path names sqlhost2.example, the name otherServer is given, so the call is made on it.
+            table = (Table)otherServer.GetSmoObject(
                 @"Server[@Name='sqlhost2.example']
               /Database[@Name='pubs']
               /Table[@Name='Authors' and @Schema='dbo']");
